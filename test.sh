@@ -1,9 +1,9 @@
 #!/bin/bash
 dotnet build -v q >/dev/null || exit 1
-pass=0 fail=0
+fail=0
 check()
 {
-    if [ "$(dotnet bin/Debug/net10.0/Program.dll $1)" == "$2" ]; then pass=$((pass+1)); else fail=$((fail+1)); echo "FAIL: $1"; fi
+    [ "$(dotnet bin/Debug/net10.0/Program.dll $1)" == "$2" ] || { fail=1; echo "FAIL: $1"; }
 }
 check StartGame "LoadLevel Select_Team"
 check Game1 "LoadLevel Enter"
@@ -12,5 +12,4 @@ check ExitGame Quit
 check "OpenWebsite OpenWebsite1 OpenWebsite2" "OpenURL https://play.google.com/store/apps/developer?id=Example+Studio
 OpenURL https://studio.example/games
 OpenURL https://play.google.com/store/apps/details?id=com.examplestudio.MotoRealRacing"
-echo "$pass passed, $fail failed"
-[ $fail == 0 ]
+exit $fail

@@ -1,4 +1,4 @@
-// Does the engine's part: presses each button named on the command line.
+// The engine's part: presses each button named on the command line.
 public static class Host
 {
     public static void Main(string[] args)
@@ -6,7 +6,13 @@ public static class Host
         var menu = new mainButton();
         foreach (var name in args)
         {
-            typeof(mainButton).GetMethod(name).Invoke(menu, null);
+            var button = typeof(mainButton).GetMethod(name, System.Type.EmptyTypes);
+            if (button == null)
+            {
+                System.Console.Error.WriteLine("No button: " + name);
+                System.Environment.Exit(1);
+            }
+            button.Invoke(menu, null);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members src/ calls, each printing its call.
+// Stand-in for the Unity engine: each call prints itself.
 namespace UnityEngine
 {
     public class MonoBehaviour
